@@ -159,7 +159,7 @@ namespace CSPrintDemo
             // 
             this.ButtonPrintGraphics.Location = new System.Drawing.Point(132, 163);
             this.ButtonPrintGraphics.Name = "ButtonPrintGraphics";
-            this.ButtonPrintGraphics.Size = new System.Drawing.Size(101, 20);
+            this.ButtonPrintGraphics.Size = new System.Drawing.Size(101, 22);
             this.ButtonPrintGraphics.TabIndex = 6;
             this.ButtonPrintGraphics.Text = "Print Graphics";
             this.ButtonPrintGraphics.Click += new System.EventHandler(this.ButtonPrintGraphics_Click);
@@ -168,7 +168,7 @@ namespace CSPrintDemo
             // 
             this.ButtonPrintTagged.Location = new System.Drawing.Point(132, 137);
             this.ButtonPrintTagged.Name = "ButtonPrintTagged";
-            this.ButtonPrintTagged.Size = new System.Drawing.Size(101, 20);
+            this.ButtonPrintTagged.Size = new System.Drawing.Size(101, 22);
             this.ButtonPrintTagged.TabIndex = 5;
             this.ButtonPrintTagged.Text = "Print Tagged";
             this.ButtonPrintTagged.Click += new System.EventHandler(this.ButtonPrintTagged_Click);
@@ -186,7 +186,7 @@ namespace CSPrintDemo
             // 
             this.ButtonPrintDirect.Location = new System.Drawing.Point(132, 111);
             this.ButtonPrintDirect.Name = "ButtonPrintDirect";
-            this.ButtonPrintDirect.Size = new System.Drawing.Size(101, 20);
+            this.ButtonPrintDirect.Size = new System.Drawing.Size(101, 22);
             this.ButtonPrintDirect.TabIndex = 3;
             this.ButtonPrintDirect.Text = "Print Direct";
             this.ButtonPrintDirect.Click += new System.EventHandler(this.ButtonPrintDirect_Click);
@@ -226,7 +226,7 @@ namespace CSPrintDemo
             // 
             this.ButtonPrintBarcode.Location = new System.Drawing.Point(161, 179);
             this.ButtonPrintBarcode.Name = "ButtonPrintBarcode";
-            this.ButtonPrintBarcode.Size = new System.Drawing.Size(72, 20);
+            this.ButtonPrintBarcode.Size = new System.Drawing.Size(72, 22);
             this.ButtonPrintBarcode.TabIndex = 41;
             this.ButtonPrintBarcode.Text = "Print";
             this.ButtonPrintBarcode.Click += new System.EventHandler(this.ButtonPrintBarcode_Click);
@@ -346,7 +346,7 @@ namespace CSPrintDemo
             // 
             this.ButtonPrintImage.Location = new System.Drawing.Point(161, 219);
             this.ButtonPrintImage.Name = "ButtonPrintImage";
-            this.ButtonPrintImage.Size = new System.Drawing.Size(72, 20);
+            this.ButtonPrintImage.Size = new System.Drawing.Size(72, 22);
             this.ButtonPrintImage.TabIndex = 45;
             this.ButtonPrintImage.Text = "Print";
             this.ButtonPrintImage.Click += new System.EventHandler(this.ButtonPrintImage_Click);
@@ -355,7 +355,7 @@ namespace CSPrintDemo
             // 
             this.ButtonLoadImage.Location = new System.Drawing.Point(7, 220);
             this.ButtonLoadImage.Name = "ButtonLoadImage";
-            this.ButtonLoadImage.Size = new System.Drawing.Size(72, 20);
+            this.ButtonLoadImage.Size = new System.Drawing.Size(72, 22);
             this.ButtonLoadImage.TabIndex = 43;
             this.ButtonLoadImage.Text = "Load";
             this.ButtonLoadImage.Click += new System.EventHandler(this.ButtonLoadImage_Click);
