@@ -259,28 +259,28 @@ namespace CSPrintDemo
         private void ButtonPrintBarcode_Click(object sender, EventArgs e)
         {
             Printer printer = new Printer();
-            Printer.PrintBarcodeParams barcodeParams = new Printer.PrintBarcodeParams();
-            // This relies on the combo order matching Printer.EBarcodeType. Adding or reordering
-            // items changes which barcode type is sent.
-            barcodeParams.eType = (Printer.EBarcodeType)comboBoxType.SelectedIndex;
-            barcodeParams.nHorzSize = Convert.ToInt32(textBoxScale.Text);
-            barcodeParams.nHeight = Convert.ToInt32(textBoxHeight.Text);
-            barcodeParams.eTextPosition = (Printer.EBarcodeTextPos)comboBoxTextPosition.SelectedIndex;
-            barcodeParams.eTextFont = (Printer.EBarcodeTextFont)comboBoxTextSize.SelectedIndex;
-            // Combo indices 0 to 2 map directly. Indices 3 to 5 map to enum values 4 to 6, so one
-            // enum value after Right is never chosen. For example, "CenterVert" at index 4 becomes
-            // value 5.
-            if (comboBoxTextAlign.SelectedIndex < 3)
-                barcodeParams.eTextAlign = (Printer.EBarcodeTextAlign)comboBoxTextAlign.SelectedIndex;
-            else
-                barcodeParams.eTextAlign = (Printer.EBarcodeTextAlign)(comboBoxTextAlign.SelectedIndex + 1);
-
-            // ASCII encoding replaces any non-ASCII character with '?', so only 7-bit data reaches
-            // the printer unchanged.
-            byte[] barcodeData = Encoding.ASCII.GetBytes(textBoxBarcodeData.Text);
-
             try
             {
+                Printer.PrintBarcodeParams barcodeParams = new Printer.PrintBarcodeParams();
+                // This relies on the combo order matching Printer.EBarcodeType. Adding or reordering
+                // items changes which barcode type is sent.
+                barcodeParams.eType = (Printer.EBarcodeType)comboBoxType.SelectedIndex;
+                barcodeParams.nHorzSize = Convert.ToInt32(textBoxScale.Text);
+                barcodeParams.nHeight = Convert.ToInt32(textBoxHeight.Text);
+                barcodeParams.eTextPosition = (Printer.EBarcodeTextPos)comboBoxTextPosition.SelectedIndex;
+                barcodeParams.eTextFont = (Printer.EBarcodeTextFont)comboBoxTextSize.SelectedIndex;
+                // Combo indices 0 to 2 map directly. Indices 3 to 5 map to enum values 4 to 6, so one
+                // enum value after Right is never chosen. For example, "CenterVert" at index 4 becomes
+                // value 5.
+                if (comboBoxTextAlign.SelectedIndex < 3)
+                    barcodeParams.eTextAlign = (Printer.EBarcodeTextAlign)comboBoxTextAlign.SelectedIndex;
+                else
+                    barcodeParams.eTextAlign = (Printer.EBarcodeTextAlign)(comboBoxTextAlign.SelectedIndex + 1);
+
+                // ASCII encoding replaces any non-ASCII character with '?', so only 7-bit data reaches
+                // the printer unchanged.
+                byte[] barcodeData = Encoding.ASCII.GetBytes(textBoxBarcodeData.Text);
+
                 // Open the printer for text printing
                 if (printer.OpenPrinter(false, "") < 0)
                     throw new Exception("Failed to open printer connection.");

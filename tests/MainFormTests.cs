@@ -11,8 +11,8 @@ using Xunit;
 namespace CSPrintDemo.Tests
 {
     // Each test shows a real MainForm, drives its controls as a user would and reads what the
-    // PrintDriverNet stand-in recorded in a fresh PRINTDRIVER_OUT folder. No test may open a
-    // modal dialog, so the error paths that show a MessageBox are checked by hand.
+    // PrintDriverNet stand-in recorded in a fresh PRINTDRIVER_OUT folder. An error's MessageBox
+    // is closed by ClickAndCloseDialog; the Load button's file dialog is checked by hand.
     public class MainFormTests : IDisposable
     {
         readonly string output = Path.Combine(Path.GetTempPath(), "csprintdemo-" + Guid.NewGuid().ToString("N"));
@@ -42,6 +42,26 @@ namespace CSPrintDemo.Tests
             Button button = Find<Button>(buttonName);
             Find<TabControl>("TabControl").SelectedTab = (TabPage)button.Parent;
             button.PerformClick();
+        }
+
+        // Clicks the button and closes the dialog that it opens; returns the dialog's title.
+        string ClickAndCloseDialog(string buttonName)
+        {
+            string title = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open != form);
+                    if (dialog == null)
+                        return;
+                    title = dialog.Text;
+                    dialog.Close();
+                };
+                timer.Start();
+                Click(buttonName);
+            }
+            return title;
         }
 
         byte[] Printed(string file)
@@ -136,6 +156,11 @@ namespace CSPrintDemo.Tests
                     "type=CODE39 scale=3 height=45 position=Below font=FONTB align=CenterVert data=ABC-123",
                 },
                 File.ReadAllLines(Path.Combine(output, "barcode.txt")));
+
+            // An empty scale box is reported as an error, and nothing more is printed.
+            Find<TextBox>("textBoxScale").Text = "";
+            Assert.Equal("Error", ClickAndCloseDialog("ButtonPrintBarcode"));
+            Assert.Equal(2, File.ReadAllLines(Path.Combine(output, "barcode.txt")).Length);
         }
 
         [Fact]
