@@ -6,7 +6,7 @@ namespace CSPrintDemo
 {
     static class Program
     {
-        [MTAThread]
+        [STAThread]
         static void Main()
         {
             // Application.Run blocks until MainForm closes, and closing it ends the program.
