@@ -207,7 +207,7 @@ namespace CSPrintDemo
                 printer.GetGraphicsPageSize(out size);
 
                 // Create a Graphics object for drawing on a printer.
-                Graphics gfx = Graphics.FromHdc(printer.GetDC());
+                using Graphics gfx = Graphics.FromHdc(printer.GetDC());
 
                 // Set up a graphics printing job
                 if (printer.StartDoc("") < 0)
@@ -222,12 +222,13 @@ namespace CSPrintDemo
                 }
 
                 // Fill the background with a white rectangle.
-                gfx.FillRectangle(new SolidBrush(Color.White), 0, 0, size.cx, size.cy);
+                gfx.FillRectangle(Brushes.White, 0, 0, size.cx, size.cy);
 
                 // Draw text onto the page
+                using Font font = new Font(FontFamily.GenericSansSerif, (float)NumericUpDownFontSize.Value, FontStyle.Regular);
                 gfx.DrawString(TextBox.Text,
-                               new Font(FontFamily.GenericSansSerif, (float)NumericUpDownFontSize.Value, FontStyle.Regular),
-                               new SolidBrush(Color.Black),
+                               font,
+                               Brushes.Black,
                                new RectangleF(0, 0, size.cx, size.cy));
 
                 // Terminate the page
@@ -309,6 +310,9 @@ namespace CSPrintDemo
             {
                 // Load bitmap from file
                 Bitmap bitmap = new Bitmap(OpenFileDialogImage.FileName);
+                // The previous bitmap is released, so its file is not left locked.
+                if (PictureBoxImage.Image != null)
+                    PictureBoxImage.Image.Dispose();
                 PictureBoxImage.Image = bitmap;
             }
         }
@@ -338,7 +342,7 @@ namespace CSPrintDemo
                 printer.GetGraphicsPageSize(out size);
 
                 // Create a Graphics object for drawing on a printer.
-                Graphics gfx = Graphics.FromHdc(printer.GetDC());
+                using Graphics gfx = Graphics.FromHdc(printer.GetDC());
 
                 // Set up a graphics printing job
                 if (printer.StartDoc("") < 0)
@@ -371,7 +375,7 @@ namespace CSPrintDemo
                     Rectangle destRect = new Rectangle(0, index, PictureBoxImage.Image.Width, height);
 
                     // Fill the background with a white rectangle.
-                    gfx.FillRectangle(new SolidBrush(Color.White), 0, 0, size.cx, size.cy);
+                    gfx.FillRectangle(Brushes.White, 0, 0, size.cx, size.cy);
 
                     // Print portion of image
                     gfx.DrawImage(PictureBoxImage.Image, srcRect, destRect, GraphicsUnit.Pixel);
