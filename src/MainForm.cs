@@ -308,12 +308,19 @@ namespace CSPrintDemo
         {
             if (OpenFileDialogImage.ShowDialog() == DialogResult.OK)
             {
-                // Load bitmap from file
-                Bitmap bitmap = new Bitmap(OpenFileDialogImage.FileName);
-                // The previous bitmap is released, so its file is not left locked.
-                if (PictureBoxImage.Image != null)
-                    PictureBoxImage.Image.Dispose();
-                PictureBoxImage.Image = bitmap;
+                try
+                {
+                    // Load bitmap from file
+                    Bitmap bitmap = new Bitmap(OpenFileDialogImage.FileName);
+                    // The previous bitmap is released, so its file is not left locked.
+                    if (PictureBoxImage.Image != null)
+                        PictureBoxImage.Image.Dispose();
+                    PictureBoxImage.Image = bitmap;
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                }
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -11,8 +12,8 @@ using Xunit;
 namespace CSPrintDemo.Tests
 {
     // Each test shows a real MainForm, drives its controls as a user would and reads what the
-    // PrintDriverNet stand-in recorded in a fresh PRINTDRIVER_OUT folder. An error's MessageBox
-    // is closed by ClickAndCloseDialog; the Load button's file dialog is checked by hand.
+    // PrintDriverNet stand-in recorded in a fresh PRINTDRIVER_OUT folder. The dialogs that a click
+    // opens are answered by ClickAndCloseDialog.
     public class MainFormTests : IDisposable
     {
         readonly string output = Path.Combine(Path.GetTempPath(), "csprintdemo-" + Guid.NewGuid().ToString("N"));
@@ -29,6 +30,8 @@ namespace CSPrintDemo.Tests
             form.Dispose();
             if (Directory.Exists(output))
                 Directory.Delete(output, true);
+            File.Delete(output + ".bmp");
+            File.Delete(output + ".txt");
         }
 
         T Find<T>(string name) where T : Control
@@ -44,17 +47,24 @@ namespace CSPrintDemo.Tests
             button.PerformClick();
         }
 
-        // Clicks the button and closes the dialog that it opens; returns the dialog's title.
-        string ClickAndCloseDialog(string buttonName)
+        // Clicks the button and answers the dialogs that it opens: Mono's file dialog is given
+        // fileName and its Open button, any other dialog is closed and its title returned.
+        string ClickAndCloseDialog(string buttonName, string fileName = null)
         {
             string title = null;
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (sender, e) =>
                 {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open != form);
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open != form && open.Visible);
                     if (dialog == null)
                         return;
+                    if (dialog.Text == "Open")
+                    {
+                        dialog.Controls.OfType<ComboBox>().Single(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+                        dialog.Controls.OfType<Button>().Single(button => button.Text == "Open").PerformClick();
+                        return;
+                    }
                     title = dialog.Text;
                     dialog.Close();
                 };
@@ -161,6 +171,25 @@ namespace CSPrintDemo.Tests
             Find<TextBox>("textBoxScale").Text = "";
             Assert.Equal("Error", ClickAndCloseDialog("ButtonPrintBarcode"));
             Assert.Equal(2, File.ReadAllLines(Path.Combine(output, "barcode.txt")).Length);
+        }
+
+        [Fact]
+        public void LoadShowsThePictureAndReportsAFileThatIsNotOne()
+        {
+            // Mono's file dialog cannot open the designer's "\\" and remembers the folder of the
+            // file it opened, so both files lie in the temporary folder, which stays.
+            ((OpenFileDialog)typeof(MainForm).GetField("OpenFileDialogImage", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).InitialDirectory = Path.GetTempPath();
+            string picture = output + ".bmp";
+            using (Bitmap bitmap = new Bitmap(30, 20))
+                bitmap.Save(picture, ImageFormat.Bmp);
+            PictureBox box = Find<PictureBox>("PictureBoxImage");
+            Assert.Null(ClickAndCloseDialog("ButtonLoadImage", picture));
+            Assert.Equal(new Size(30, 20), box.Image.Size);
+
+            string notes = output + ".txt";
+            File.WriteAllText(notes, "not a picture");
+            Assert.Equal("Error", ClickAndCloseDialog("ButtonLoadImage", notes));
+            Assert.Equal(new Size(30, 20), box.Image.Size);
         }
 
         [Fact]
