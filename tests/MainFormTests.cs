@@ -176,9 +176,12 @@ namespace CSPrintDemo.Tests
         [Fact]
         public void LoadShowsThePictureAndReportsAFileThatIsNotOne()
         {
-            // Mono's file dialog cannot open the designer's "\\" and remembers the folder of the
-            // file it opened, so both files lie in the temporary folder, which stays.
-            ((OpenFileDialog)typeof(MainForm).GetField("OpenFileDialogImage", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).InitialDirectory = Path.GetTempPath();
+            // Mono's file dialog cannot open the designer's "\\", and it hangs when it is closed
+            // while it still draws the pictures of its folder. So it opens on the empty output
+            // folder, is given full paths, and forgets the picture's folder before it opens again.
+            Directory.CreateDirectory(output);
+            OpenFileDialog dialog = (OpenFileDialog)typeof(MainForm).GetField("OpenFileDialogImage", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            dialog.InitialDirectory = output;
             string picture = output + ".bmp";
             using (Bitmap bitmap = new Bitmap(30, 20))
                 bitmap.Save(picture, ImageFormat.Bmp);
@@ -186,6 +189,7 @@ namespace CSPrintDemo.Tests
             Assert.Null(ClickAndCloseDialog("ButtonLoadImage", picture));
             Assert.Equal(new Size(30, 20), box.Image.Size);
 
+            dialog.FileName = null;
             string notes = output + ".txt";
             File.WriteAllText(notes, "not a picture");
             Assert.Equal("Error", ClickAndCloseDialog("ButtonLoadImage", notes));
