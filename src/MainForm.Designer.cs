@@ -180,7 +180,7 @@ namespace CSPrintDemo
             this.CheckBoxTagged.Size = new System.Drawing.Size(75, 20);
             this.CheckBoxTagged.TabIndex = 4;
             this.CheckBoxTagged.Text = "Tagged";
-            this.CheckBoxTagged.Click += new System.EventHandler(this.CheckBoxTagged_Click_1);
+            this.CheckBoxTagged.Click += new System.EventHandler(this.CheckBoxTagged_Click);
             // 
             // ButtonPrintDirect
             // 

@@ -101,7 +101,7 @@ namespace CSPrintDemo
             comboBoxTextSize.SelectedIndex = 0;
         }
 
-        private void CheckBoxTagged_Click_1(object sender, EventArgs e)
+        private void CheckBoxTagged_Click(object sender, EventArgs e)
         {
             // Toggling replaces any edits in the text box with the stored sample text.
             if (CheckBoxTagged.Checked == true)
