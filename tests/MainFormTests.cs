@@ -30,8 +30,6 @@ namespace CSPrintDemo.Tests
             form.Dispose();
             if (Directory.Exists(output))
                 Directory.Delete(output, true);
-            File.Delete(output + ".bmp");
-            File.Delete(output + ".txt");
         }
 
         T Find<T>(string name) where T : Control
@@ -176,13 +174,14 @@ namespace CSPrintDemo.Tests
         [Fact]
         public void LoadShowsThePictureAndReportsAFileThatIsNotOne()
         {
-            // Mono's file dialog cannot open the designer's "\\", and it hangs when it is closed
-            // while it still draws the pictures of its folder. So it opens on the empty output
-            // folder, is given full paths, and forgets the picture's folder before it opens again.
-            Directory.CreateDirectory(output);
+            // Mono's file dialog cannot open the designer's "\\", and it may hang when it is closed
+            // while it still draws the pictures of its folder. So it opens on the tests' own folder,
+            // which holds none, is given full paths, and forgets the picture's folder before it
+            // opens again.
             OpenFileDialog dialog = (OpenFileDialog)typeof(MainForm).GetField("OpenFileDialogImage", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-            dialog.InitialDirectory = output;
-            string picture = output + ".bmp";
+            dialog.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            Directory.CreateDirectory(output);
+            string picture = Path.Combine(output, "picture.bmp");
             using (Bitmap bitmap = new Bitmap(30, 20))
                 bitmap.Save(picture, ImageFormat.Bmp);
             PictureBox box = Find<PictureBox>("PictureBoxImage");
@@ -190,7 +189,7 @@ namespace CSPrintDemo.Tests
             Assert.Equal(new Size(30, 20), box.Image.Size);
 
             dialog.FileName = null;
-            string notes = output + ".txt";
+            string notes = Path.Combine(output, "notes.txt");
             File.WriteAllText(notes, "not a picture");
             Assert.Equal("Error", ClickAndCloseDialog("ButtonLoadImage", notes));
             Assert.Equal(new Size(30, 20), box.Image.Size);
